@@ -21,10 +21,7 @@ namespace Telvovio.Gdt.Interface
 		[DataMember]
 		public Int16? sub_verze_db { get; set; }
 
-		/// <summary>
-		/// Has no DataMember attribute, so it is never serialized and is always null on the
-		/// receiving side.
-		/// </summary>
+		[DataMember]
 		public Int16? revize_adz { get; set; }
 
 		[DataMember]

@@ -37,7 +37,7 @@ namespace Telvovio.Gdt.Interface.Tests
             Assert.Equal("LIC1", back.lic);
             Assert.Equal((short)386, back.verze_db);
             Assert.Equal((short?)4, back.sub_verze_db);
-            Assert.Null(back.revize_adz);
+            Assert.Equal((short?)7, back.revize_adz);
             Assert.Equal(new[] { 'S', 'P' }, back.cfu);
             Assert.True(back.doporucene);
             Assert.Equal(new[] { "S", "D" }, back.typRevize);
