@@ -35,7 +35,7 @@ namespace Telvovio.Gdt.Interface.Tests
             var back = Contract.Read<GGdtZakaznikDoporuceneRevizeRequest>(Contract.Write(request));
 
             Assert.Equal("LIC1", back.lic);
-            Assert.Equal((short)386, back.verze_db);
+            Assert.Equal(386, back.verze_db);
             Assert.Equal((short?)4, back.sub_verze_db);
             Assert.Equal((short?)7, back.revize_adz);
             Assert.Equal(new[] { 'S', 'P' }, back.cfu);
